@@ -88,7 +88,7 @@ namespace WSAInstallTool
         {"libshellx-super.2019.so","腾讯云移动应用安全"},
         {"tosprotection","腾讯云移动应用安全"},
         {"00O000ll111l.dex","腾讯云移动应用安全"},
-        {"000O00ll111l.dex","腾讯云移动应用安全）"},
+        {"000O00ll111l.dex","腾讯云移动应用安全"},
         {"0000000lllll.dex","腾讯云移动应用安全"},
         {"00000olllll.dex","腾讯云移动应用安全"},
         {"0OO00l111l1l","腾讯云移动应用安全"},
