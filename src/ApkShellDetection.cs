@@ -109,7 +109,7 @@ namespace WSAInstallTool
         {"mogosec_classes","中国移动加固"},{"mogosec_data","中国移动加固"},
         {"mogosec_dexinfo","中国移动加固"},{"mogosec_march","中国移动加固"},
         {"libcmvmp.so","中国移动加固"},{"libmogosec_dex.so","中国移动加固"},
-        {"libmogosec_sodecrypt.so","中国移动加固"},{"ibmogosecurity.so","中国移动加固"},
+        {"libmogosec_sodecrypt.so","中国移动加固"},{"libmogosecurity.so","中国移动加固"},
         {"libreincp.so","珊瑚灵御"},{"libreincp_x86.so","珊瑚灵御"},
         {"jiagu_data.bin","apktoolplus"},{"sign.bin","apktoolplus"},{"libapktoolplus_jiagu.so","apktoolplus" }};
     }
